@@ -15,7 +15,7 @@ public class ResolutionSetting : MonoBehaviour {
         }
         // Downscales the saved native size, truncating toward zero; e.g. 1920x1080 with
         // resDownScale 2 gives 960x540 full screen.
-        Screen.SetResolution((int)((float)PlayerPrefs.GetFloat("NativeWidth") / resDownScale), (int)((float)PlayerPrefs.GetFloat("NativeHeight") / resDownScale), true);
+        Screen.SetResolution((int)(PlayerPrefs.GetFloat("NativeWidth") / resDownScale), (int)(PlayerPrefs.GetFloat("NativeHeight") / resDownScale), true);
         // Aspect follows the stored native ratio, not the new resolution's.
         Camera.main.aspect = PlayerPrefs.GetFloat("NativeWidth") / PlayerPrefs.GetFloat("NativeHeight");
     }
@@ -25,7 +25,7 @@ public class ResolutionSetting : MonoBehaviour {
         // Slider value 7 gives t = 0.7, so 1920 native becomes 1344.
         float t = (value) / 10;
         print(t);
-        Screen.SetResolution((int)((float)PlayerPrefs.GetFloat("NativeWidth") * t), (int)((float)PlayerPrefs.GetFloat("NativeHeight") * t), true);
+        Screen.SetResolution((int)(PlayerPrefs.GetFloat("NativeWidth") * t), (int)(PlayerPrefs.GetFloat("NativeHeight") * t), true);
         Camera.main.aspect = PlayerPrefs.GetFloat("NativeWidth") / PlayerPrefs.GetFloat("NativeHeight");
     }
 
