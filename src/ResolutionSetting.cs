@@ -23,7 +23,7 @@ public class ResolutionSetting : MonoBehaviour {
     public void ChangeRes() {
         float value = slider.value;
         // Slider value 7 gives t = 0.7, so 1920 native becomes 1344.
-        float t = (value) / 10;
+        float t = value / 10;
         print(t);
         Screen.SetResolution((int)(PlayerPrefs.GetFloat("NativeWidth") * t), (int)(PlayerPrefs.GetFloat("NativeHeight") * t), true);
         Camera.main.aspect = PlayerPrefs.GetFloat("NativeWidth") / PlayerPrefs.GetFloat("NativeHeight");
